@@ -1690,7 +1690,6 @@ namespace ASP {
             this.SetStringResourcePointer(global::ASP.admin_passwordresetportal_privilegedaccounts_edit_aspx.@__stringResource, 0);
             this.@__BuildControlTree(this);
             this.AddWrappedFileDependencies(global::ASP.admin_passwordresetportal_privilegedaccounts_edit_aspx.@__fileDependencies);
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
