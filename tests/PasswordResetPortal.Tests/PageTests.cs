@@ -45,8 +45,8 @@ public class PageTests : IClassFixture<ServedPage>
 
         Assert.Equal("Unlinked account", Browser.Attribute(browser.Input("Description"), "value"));
         Assert.Equal("test\\svc-one", Browser.Attribute(browser.Input("UserName"), "value"));
-        Assert.Equal("P@ss1", Browser.Attribute(browser.Input("Password"), "value"));
-        Assert.Equal("P@ss1", Browser.Attribute(browser.Input("ConfirmPassword"), "value"));
+        Assert.DoesNotContain("P@ss1", browser.Html);
+        Assert.Equal(Browser.Attribute(browser.Input("Password"), "value"), Browser.Attribute(browser.Input("ConfirmPassword"), "value"));
         Assert.Equal("0", Browser.Attribute(browser.Input("PasswordID"), "value"));
         Assert.NotEqual("", browser.Input("VisibilityButton"));
         Assert.Equal(new[] { "<option value=\"0\" selected=\"selected\">-- Not Required --", "<option value=\"9101\">\\Tests\\test\\svc-one (One -&gt; first)" }, browser.Options());
@@ -163,6 +163,7 @@ public class PageTests : IClassFixture<ServedPage>
         Browser browser = Open("9001").PostBack("CheckPasswordButton.x", "1", "CheckPasswordButton.y", "1");
 
         Assert.Contains("ShowVerifyStatus('UserName and Password matches');", browser.Html);
+        Assert.DoesNotContain("P@ss1", browser.Html);
     }
 
     [Fact]

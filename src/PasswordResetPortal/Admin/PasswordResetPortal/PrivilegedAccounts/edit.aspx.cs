@@ -11,6 +11,9 @@ using System.DirectoryServices;
 
 public partial class admin_passwordresetportal_privilegedaccounts_edit : System.Web.UI.Page
 {
+    // Shown in the masked password fields in place of the stored password, which stays on the server.
+    private const string StoredPasswordMask = "********";
+
     protected System.Web.Profile.DefaultProfile Profile
     {
         get { return (System.Web.Profile.DefaultProfile)Context.Profile; }
@@ -49,6 +52,16 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
         {
             Password.Attributes.Add("value", Password.Text);
             ConfirmPassword.Attributes.Add("value", ConfirmPassword.Text);
+
+            if (Password.Text == StoredPasswordMask)
+            {
+                Password.Text = Convert.ToString(Session["PrivilegedAccountPassword"]);
+            }
+
+            if (ConfirmPassword.Text == StoredPasswordMask)
+            {
+                ConfirmPassword.Text = Convert.ToString(Session["PrivilegedAccountPassword"]);
+            }
         }
     }
 
@@ -70,8 +83,9 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
             {
                 Description.Text = MyDataRow["Description"].ToString();
                 UserName.Text = MyDataRow["UserName"].ToString();
-                Password.Attributes.Add("value", MyDataRow["Password"].ToString());
-                ConfirmPassword.Attributes.Add("value", MyDataRow["Password"].ToString());
+                Session["PrivilegedAccountPassword"] = MyDataRow["Password"].ToString();
+                Password.Attributes.Add("value", StoredPasswordMask);
+                ConfirmPassword.Attributes.Add("value", StoredPasswordMask);
                 PasswordID.Text = MyDataRow["PasswordID"].ToString();
 
                 if (PasswordID.Text != "0")
@@ -191,9 +205,9 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
                 string MyUserName = UserName.Text.ToLower();
 
                 using (DirectoryEntry MyEntry = new DirectoryEntry("LDAP://" + Password_Management + ":636", MyUserName, Password.Text, AuthenticationTypes.Encryption))
+                using (DirectorySearcher mySearcher = new DirectorySearcher(MyEntry))
                 {
                     // Bind to the native AdsObject to force authentication.
-                    DirectorySearcher mySearcher = new DirectorySearcher(MyEntry);
                     mySearcher.Filter = "(SAMAccountName=" + EscapeLdapFilterValue(newUserName) + ")";
                     mySearcher.PropertiesToLoad.Add("cn");
                     SearchResult myResult = mySearcher.FindOne();
@@ -208,8 +222,6 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
                     }
 
                     myResult = null;
-                    mySearcher.Dispose();
-                    mySearcher = null;
                 }
             }
         }
