@@ -67,14 +67,11 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
 
     public void PopulateFields()
     {
-        DataTable MyDataTable = new DataTable();
-        string extAttribute = "";
-
-        MyDataTable = PasswordResetPortal.PrivilegedAccount.QueryPrivilegedAccount(Convert.ToString(Session["PrivilegedAccountID"]), "");
+        DataTable MyDataTable = PasswordResetPortal.PrivilegedAccount.QueryPrivilegedAccount(Convert.ToString(Session["PrivilegedAccountID"]), "");
 
         if (MyDataTable.Rows.Count == 0)
         {
-            System.Web.HttpContext.Current.Session["FunctionCall"] = "Page = " + Page.Request.Url.AbsolutePath + ", Method = " + System.Reflection.MethodBase.GetCurrentMethod().Name.ToString();
+            System.Web.HttpContext.Current.Session["FunctionCall"] = "Page = " + Page.Request.Url.AbsolutePath + ", Method = " + System.Reflection.MethodBase.GetCurrentMethod().Name;
             Response.Redirect("/error/recordnotfound.aspx", false);
         }
         else
@@ -133,9 +130,8 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
             Password.Attributes.Add("value", Password.Text);
             ConfirmPassword.Attributes.Add("value", Password.Text);
 
-            string MyAuditDetails = "";
-            MyAuditDetails = Session["FirstName"] + " " + Session["Surname"] + " (" + Session["UserID"] + ") viewed the value of the password for the Privileged Account Credential '" + UserName.Text + "' (" + Description.Text + ").";
-            PasswordResetPortal.Audit.AddAuditing("Privileged Account Credentials Viewed", MyAuditDetails.ToString());
+            string MyAuditDetails = Session["FirstName"] + " " + Session["Surname"] + " (" + Session["UserID"] + ") viewed the value of the password for the Privileged Account Credential '" + UserName.Text + "' (" + Description.Text + ").";
+            PasswordResetPortal.Audit.AddAuditing("Privileged Account Credentials Viewed", MyAuditDetails);
         }
     }
 
@@ -155,12 +151,12 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
             else if (AuthenticateAccount(domain) == true)
             {
                 string cstext = "ShowVerifyStatus('UserName and Password matches');";
-                ScriptManager.RegisterStartupScript(this, this.GetType(), "ShowMessage", cstext.ToString(), true);
+                ScriptManager.RegisterStartupScript(this, this.GetType(), "ShowMessage", cstext, true);
             }
             else
             {
                 string cstext = "ShowVerifyStatus('Domain or Account not found, or UserName/Password do not match.');";
-                ScriptManager.RegisterStartupScript(this, this.GetType(), "ShowMessage", cstext.ToString(), true);
+                ScriptManager.RegisterStartupScript(this, this.GetType(), "ShowMessage", cstext, true);
             }
         }
         else
@@ -173,9 +169,7 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
 
     public bool AuthenticateAccount(string ADDomainNetBIOS)
     {
-        string MyConnectionString = "";
         string ADDomainLDAP = "";        
-        bool isValid = false;
         string Password_Management = "";
         bool DomainFound = false;
 
@@ -185,8 +179,7 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
             string[] login = UserName.Text.Split(@"\".ToCharArray());
             string newUserName = login[1];
 
-            DataTable MyDataTable = new DataTable();
-            MyDataTable = PasswordResetPortal.ActiveDirectory.QueryADDomainByNetBIOSName(ADDomainNetBIOS);
+            DataTable MyDataTable = PasswordResetPortal.ActiveDirectory.QueryADDomainByNetBIOSName(ADDomainNetBIOS);
 
             foreach (DataRow MyDataRow in MyDataTable.Rows)
             {
@@ -220,18 +213,15 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
                     {
                         DomainFound = true;
                     }
-
-                    myResult = null;
                 }
             }
         }
-        catch (Exception ex)
+        catch (Exception)
         {
             DomainFound = false;
         }
 
-        isValid = DomainFound;
-        return isValid;
+        return DomainFound;
     }
 
     private static string EscapeLdapFilterValue(string value)
@@ -253,12 +243,9 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
     {
         PasswordsComboBox.Items.Clear();
 
-        RadComboBoxItem MyRadComboBoxItem;
         int MyRadComboBoxItemCounter = 0;
-        DataTable MyDataTable = new DataTable();
-        MyDataTable = Passwordstate.Password.QueryResetEnabledPasswords(UserName.Text);
+        DataTable MyDataTable = Passwordstate.Password.QueryResetEnabledPasswords(UserName.Text);
 
-        MyRadComboBoxItemCounter = 0;
         foreach (DataRow MyDataRow in MyDataTable.Rows)
         {
             RadComboBoxItem MyRadItem = new RadComboBoxItem();
