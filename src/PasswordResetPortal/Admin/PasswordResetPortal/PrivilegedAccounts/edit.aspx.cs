@@ -170,7 +170,7 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
     public bool AuthenticateAccount(string ADDomainNetBIOS)
     {
         string ADDomainLDAP = "";        
-        string Password_Management = "";
+        string DomainController = "";
         bool DomainFound = false;
 
         try
@@ -183,13 +183,13 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
 
             foreach (DataRow MyDataRow in MyDataTable.Rows)
             {
-                if (MyDataRow["DomainControllerFQDN"].ToString() == "") { Password_Management = MyDataRow["FQDN"].ToString(); }
-                else { Password_Management = MyDataRow["DomainControllerFQDN"].ToString(); }
+                if (MyDataRow["DomainControllerFQDN"].ToString() == "") { DomainController = MyDataRow["FQDN"].ToString(); }
+                else { DomainController = MyDataRow["DomainControllerFQDN"].ToString(); }
                 ADDomainLDAP = MyDataRow["ADDomainLDAP"].ToString();
             }
             MyDataTable.Dispose();
 
-            if (Password_Management == "")
+            if (DomainController == "")
             {
                 RadAjaxManager1.Alert("In order to validate a domain account, you must add the appropriate domain onto the screen Administration -> Password Reset Portal Administration -> Active Directory Domains");
             }
@@ -197,7 +197,7 @@ public partial class admin_passwordresetportal_privilegedaccounts_edit : System.
             {
                 string MyUserName = UserName.Text.ToLower();
 
-                using (DirectoryEntry MyEntry = new DirectoryEntry("LDAP://" + Password_Management + ":636", MyUserName, Password.Text, AuthenticationTypes.Encryption))
+                using (DirectoryEntry MyEntry = new DirectoryEntry("LDAP://" + DomainController + ":636", MyUserName, Password.Text, AuthenticationTypes.Encryption))
                 using (DirectorySearcher mySearcher = new DirectorySearcher(MyEntry))
                 {
                     // Bind to the native AdsObject to force authentication.
