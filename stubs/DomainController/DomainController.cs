@@ -1,4 +1,4 @@
-// Stand-in for an Active Directory domain controller, for the page's Check Password (J5): no domain
+// Stand-in for an Active Directory domain controller, for the page's Check Password: no domain
 // controller that Mono's LDAP client can talk to can be had here. It speaks just the plain LDAP that
 // Mono's DirectoryEntry and DirectorySearcher send to port 636: a simple bind, answered with success only
 // for a known name and its password; a search with an equality filter on sAMAccountName, answered with
